@@ -2,12 +2,12 @@ namespace NativeValueTypes
 {
         internal static class Module1
         {
-            public unsafe static void kb(NativeValue* p, NativeValue* t)
+            public unsafe static void Assign(NativeValue* p, NativeValue* t)
             {
                 *(int*)p = *(int*)t;
             }
 
-            public unsafe static void kc(NativeValue* p)
+            public unsafe static void Release(NativeValue* p)
             {
                 *(int*)p = 0;
             }
