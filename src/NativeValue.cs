@@ -15,13 +15,13 @@ namespace NativeValueTypes
             {
                 // Both pointers pass through unchecked, so null input reaches the native routine
                 // as given.
-                Module1.Assign(p, t);
+                NativeRoutines.Assign(p, t);
             }
 
             [System.Runtime.CompilerServices.SpecialName]
             public unsafe static void Release(NativeValue* p)
             {
-                Module1.Release(p);
+                NativeRoutines.Release(p);
             }
         }
 }

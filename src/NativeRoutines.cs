@@ -1,6 +1,6 @@
 namespace NativeValueTypes
 {
-        internal static class Module1
+        internal static class NativeRoutines
         {
             public unsafe static void Assign(NativeValue* p, NativeValue* t)
             {
